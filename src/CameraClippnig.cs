@@ -19,7 +19,7 @@ public class CameraClippnig : MonoBehaviour
 	{
 		infront = false;
 		// Read after Awake has cached cam; easing back out climbs toward this value.
-		defaultDistance = cam.distance;
+		newDistance = defaultDistance = cam.distance;
 	}
 
 	private void LateUpdate()
@@ -40,7 +40,7 @@ public class CameraClippnig : MonoBehaviour
 		{
 			if (newDistance < defaultDistance)
 			{
-				newDistance += 0.5f;
+				newDistance = Mathf.Min(newDistance + 0.5f, defaultDistance);
 			}
 			cam.distance = Mathf.Lerp(cam.distance, newDistance, 2f * Time.deltaTime);
 		}

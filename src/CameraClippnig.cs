@@ -63,7 +63,6 @@ public class CameraClippnig : MonoBehaviour
 	{
 		Ray ray = new Ray(transform.position, transform.forward);
 		RaycastHit raycastHit;
-		Vector3 toTarget = cam.target.position - transform.position;
 		if (Physics.Raycast(ray, out raycastHit, cam.distance))
 		{
 			if (raycastHit.collider.tag != "Player")

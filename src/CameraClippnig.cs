@@ -24,7 +24,7 @@ public class CameraClippnig : MonoBehaviour
 
 	private void LateUpdate()
 	{
-		FronCheckShpere();
+		FrontCheckSphere();
 		if (infront)
 		{
 			newDistance = cam.distance;
@@ -46,10 +46,10 @@ public class CameraClippnig : MonoBehaviour
 		}
 	}
 
-	private void FronCheckShpere()
+	private void FrontCheckSphere()
 	{
-		Collider[] array = Physics.OverlapSphere(transform.position, 1f);
-		if (array.Length == 0)
+		Collider[] colliders = Physics.OverlapSphere(transform.position, 1f);
+		if (colliders.Length == 0)
 		{
 			infront = false;
 		}
